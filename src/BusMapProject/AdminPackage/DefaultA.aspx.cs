@@ -1,0 +1,19 @@
+namespace BusMapProject.BUS.GUI.AdminPackage
+{
+    using System;
+    using System.Web;
+    using System.Web.Security;
+    using System.Web.UI;
+    using System.Web.UI.WebControls;
+    using System.Web.UI.WebControls.WebParts;
+    using System.Web.UI.HtmlControls;
+    using BusMapProject.BUS.GUI.AdminPackage;
+
+    public partial class DefaultA : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}

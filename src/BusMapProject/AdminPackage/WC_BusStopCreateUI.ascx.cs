@@ -1,0 +1,15 @@
+namespace BusMapProject.BUS.GUI.AdminPackage
+{
+    using System;
+    using System.Web;
+    using BusMapProject.BUS.GUI.AdminPackage;
+
+    public partial class WC_BusStopCreateUI : System.Web.UI.UserControl
+    {
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+    }
+}
