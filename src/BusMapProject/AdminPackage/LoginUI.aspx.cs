@@ -14,5 +14,11 @@ namespace BusMapProject.BUS.GUI.AdminPackage
         {
 
         }
+
+        protected void Login1_Authenticate(object sender, AuthenticateEventArgs e)
+        {
+            Login login = (Login)sender;
+            e.Authenticated = FormsAuthentication.Authenticate(login.UserName, login.Password);
+        }
     }
 }

@@ -1,0 +1,60 @@
+namespace BusMapProject.BUS.BLL
+{
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Web;
+    using System.Xml.Serialization;
+    using BusMapProject.BUS.DTO;
+
+    // Keeps the list of one kind of DTO in App_Data/<DTO name>.xml.
+    public class BusBLL<T> where T : BusDTO
+    {
+        private static readonly string _path = Path.Combine(HttpRuntime.AppDomainAppPath, "App_Data", typeof(T).Name + ".xml");
+        private static readonly XmlSerializer _serializer = new XmlSerializer(typeof(List<T>));
+
+        public List<T> SelectAll()
+        {
+            if (!File.Exists(_path))
+            {
+                return new List<T>();
+            }
+            using (FileStream stream = File.OpenRead(_path))
+            {
+                return (List<T>)_serializer.Deserialize(stream);
+            }
+        }
+
+        public List<T> Search(string name)
+        {
+            return SelectAll().FindAll(dto => (dto.Name ?? "").Contains(name ?? ""));
+        }
+
+        public T SelectById(int id)
+        {
+            return SelectAll().Find(dto => dto.Id == id);
+        }
+
+        public void Insert(T dto)
+        {
+            List<T> list = SelectAll();
+            dto.Id = list.Count == 0 ? 1 : list[list.Count - 1].Id + 1;
+            list.Add(dto);
+            Save(list);
+        }
+
+        public void Update(T dto)
+        {
+            List<T> list = SelectAll();
+            list[list.FindIndex(item => item.Id == dto.Id)] = dto;
+            Save(list);
+        }
+
+        private void Save(List<T> list)
+        {
+            using (FileStream stream = File.Create(_path))
+            {
+                _serializer.Serialize(stream, list);
+            }
+        }
+    }
+}

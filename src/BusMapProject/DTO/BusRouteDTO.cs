@@ -1,0 +1,6 @@
+namespace BusMapProject.BUS.DTO
+{
+    public class BusRouteDTO : BusDTO
+    {
+    }
+}
