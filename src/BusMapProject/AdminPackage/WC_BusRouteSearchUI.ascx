@@ -4,5 +4,5 @@
 <SelectParameters><asp:ControlParameter Name="name" ControlID="name" /></SelectParameters>
 </asp:ObjectDataSource>
 <asp:GridView runat="server" DataSourceID="ods" AutoGenerateColumns="False" EmptyDataText="No match.">
-<Columns><asp:BoundField DataField="Id" /><asp:HyperLinkField DataTextField="Name" DataNavigateUrlFields="Id" DataNavigateUrlFormatString="DefaultA.aspx?route={0}" /></Columns>
+<Columns><asp:BoundField DataField="Id" /><asp:HyperLinkField DataTextField="Name" DataNavigateUrlFields="Id" DataNavigateUrlFormatString="?route={0}" /></Columns>
 </asp:GridView>

@@ -6,11 +6,9 @@ namespace BusMapProject.BUS.BLL
     using System.Xml.Serialization;
     using BusMapProject.BUS.DTO;
 
-    // Keeps the list of one kind of DTO in App_Data/<DTO name>.xml.
     public class BusBLL<T> where T : BusDTO
     {
-        private static readonly string _path = Path.Combine(HttpRuntime.AppDomainAppPath, "App_Data", typeof(T).Name + ".xml");
-        private static readonly XmlSerializer _serializer = new XmlSerializer(typeof(List<T>));
+        private static readonly string _path = HttpRuntime.AppDomainAppPath + "App_Data/" + typeof(T).Name + ".xml";
 
         public List<T> SelectAll()
         {
@@ -20,7 +18,7 @@ namespace BusMapProject.BUS.BLL
             }
             using (FileStream stream = File.OpenRead(_path))
             {
-                return (List<T>)_serializer.Deserialize(stream);
+                return (List<T>)new XmlSerializer(typeof(List<T>)).Deserialize(stream);
             }
         }
 
@@ -37,7 +35,7 @@ namespace BusMapProject.BUS.BLL
         public void Insert(T dto)
         {
             List<T> list = SelectAll();
-            dto.Id = list.Count == 0 ? 1 : list[list.Count - 1].Id + 1;
+            dto.Id = list.Count + 1;
             list.Add(dto);
             Save(list);
         }
@@ -53,8 +51,16 @@ namespace BusMapProject.BUS.BLL
         {
             using (FileStream stream = File.Create(_path))
             {
-                _serializer.Serialize(stream, list);
+                new XmlSerializer(typeof(List<T>)).Serialize(stream, list);
             }
         }
+    }
+
+    public class BusRouteBLL : BusBLL<BusRouteDTO>
+    {
+    }
+
+    public class BusStopBLL : BusBLL<BusStopDTO>
+    {
     }
 }

@@ -17,4 +17,12 @@ namespace BusMapProject.BUS.DTO
             set { _name = value; }
         }
     }
+
+    public class BusRouteDTO : BusDTO
+    {
+    }
+
+    public class BusStopDTO : BusDTO
+    {
+    }
 }

@@ -8,6 +8,7 @@ namespace BusMapProject.BUS.GUI.PCWebPackage
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
     using System.Text;
+    using System.Globalization;
     using System.Data.OleDb;
     using BusMapProject.BUS.GUI.PCWebPackage;
 
@@ -69,6 +70,7 @@ namespace BusMapProject.BUS.GUI.PCWebPackage
         public void JScriptExec()
         {
             string strMenuType = Session["MenuType"] as string;
+            ClientScript.RegisterStartupScript(GetType(), "map", InitilizeMap(strMenuType));
         }
 
         public string InitilizeMap(string strMenuType)
@@ -76,6 +78,21 @@ namespace BusMapProject.BUS.GUI.PCWebPackage
             StringBuilder builder = new StringBuilder();
 
             builder.Append("<script>");
+            builder.Append("if (document.getElementById('map')) { var points = [");
+            foreach (cPoint point in _Point)
+            {
+                builder.AppendFormat(CultureInfo.InvariantCulture, "[{0},{1}],", point.X, point.Y);
+            }
+            builder.Append("], map = L.map('map').fitBounds(points);");
+            if (strMenuType == "pushpin")
+            {
+                builder.Append(" points.forEach(function (point) { L.marker(point).addTo(map); });");
+            }
+            if (strMenuType == "lookup")
+            {
+                builder.Append(" L.polyline(points).addTo(map);");
+            }
+            builder.Append(" }");
             builder.Append("</script>");
 
             return builder.ToString();

@@ -1,8 +1,0 @@
-namespace BusMapProject.BUS.BLL
-{
-    using BusMapProject.BUS.DTO;
-
-    public class BusRouteBLL : BusBLL<BusRouteDTO>
-    {
-    }
-}

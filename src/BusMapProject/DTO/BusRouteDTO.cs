@@ -1,6 +1,0 @@
-namespace BusMapProject.BUS.DTO
-{
-    public class BusRouteDTO : BusDTO
-    {
-    }
-}

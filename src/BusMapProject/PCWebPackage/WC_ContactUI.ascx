@@ -1,0 +1,2 @@
+<%@ Control Inherits="BusMapProject.BUS.GUI.PCWebPackage.WC_ContactUI" %>
+<p id="lienhe">Góp ý xin gửi nhóm phát triển trang.</p>
