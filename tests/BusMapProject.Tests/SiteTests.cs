@@ -25,14 +25,14 @@ namespace BusMapProject.Tests
             _root = new Uri("http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port + "/");
             listener.Stop();
             _process = Process.Start(new ProcessStartInfo(AppContext.BaseDirectory + "../../../../../start") { Environment = { ["PORT"] = _root.Port.ToString() } });
-            for (int i = 0; ; i++)
+            for (int i = 0; i < 300; i++)
             {
                 try
                 {
                     Open("");
                     return;
                 }
-                catch (HttpRequestException) when (i < 300)
+                catch (HttpRequestException)
                 {
                     Thread.Sleep(500);
                 }
