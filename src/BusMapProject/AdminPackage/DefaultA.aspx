@@ -11,11 +11,13 @@
 <%@ Register Src="WC_BusStopEditUI.ascx" TagPrefix="stop" TagName="Edit" %>
 <head id="Head1" runat="server" />
 <form runat="server">
+<h2>Tuyến xe buýt</h2>
 <route:Create ID="routecreate" runat="server" />
 <route:ViewList ID="routeviewlist" runat="server" />
 <route:Search ID="routesearch" runat="server" />
 <route:ViewDetail ID="routedetailed" runat="server" />
 <route:Edit ID="routedetailed_enable" runat="server" />
+<h2>Trạm dừng</h2>
 <stop:Create ID="stopcreate" runat="server" />
 <stop:ViewList ID="stopviewlist" runat="server" />
 <stop:Search ID="stopsearch" runat="server" />

@@ -17,8 +17,7 @@ namespace BusMapProject.BUS.GUI.AdminPackage
 
         protected void Login1_Authenticate(object sender, AuthenticateEventArgs e)
         {
-            Login login = (Login)sender;
-            e.Authenticated = FormsAuthentication.Authenticate(login.UserName, login.Password);
+            e.Authenticated = FormsAuthentication.Authenticate(((Login)sender).UserName, ((Login)sender).Password);
         }
     }
 }
