@@ -9,14 +9,13 @@ namespace BusMapProject.Tests
     using System.Text.RegularExpressions;
     using System.Threading;
 
-    // Runs ./start on a free port and browses the site as a browser would.
     public class Site : IDisposable
     {
         private readonly Process _process;
         private readonly Uri _root;
-        private HttpClient _client;
-        private Uri _url;
-        private string _html;
+        [ThreadStatic] private static HttpClient _client;
+        [ThreadStatic] private static Uri _url;
+        [ThreadStatic] private static string _html;
 
         public Site()
         {
@@ -32,7 +31,7 @@ namespace BusMapProject.Tests
                     Open("");
                     return;
                 }
-                catch (HttpRequestException)
+                catch (Exception)
                 {
                     Thread.Sleep(500);
                 }
@@ -104,10 +103,14 @@ namespace BusMapProject.Tests
             LogIn("admin", "busmap");
             string name = Guid.NewGuid().ToString("N"), create = kind + "create$ctl00$ctl0", edit = kind + "detailed_enable$ctl00$ctl0";
             _site.Post(create + "1", name + " một", "__EVENTTARGET", create + "2");
-            _site.Post(create + "1", name + " hai", "__EVENTTARGET", create + "2");
+            ParallelEnumerable.Range(0, 9).ForAll(i =>
+            {
+                LogIn("admin", "busmap");
+                _site.Post(create + "1", name + " hai", "__EVENTTARGET", create + "2");
+            });
             string html = _site.Post(kind + "search$name", name + " hai", kind + "search$ctl00", "Search");
             Assert.Single(Regex.Matches(html, name + " một<"));
-            Assert.Equal(2, Regex.Matches(html, name + " hai<").Count);
+            Assert.Equal(18, Regex.Matches(html, name + " hai<").Count);
             _site.Get("AdminPackage/DefaultA.aspx?" + kind + "=" + Regex.Match(html, "=(\\d+)\">" + name).Groups[1].Value);
             Assert.Contains("<td>" + name + " mới</td>", _site.Post(edit + "1", name + " mới", "__EVENTTARGET", edit + "2"));
             Assert.Contains("No match.", _site.Post(kind + "search$name", "?", kind + "search$ctl00", "Search"));

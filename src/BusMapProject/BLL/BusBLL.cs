@@ -9,6 +9,7 @@ namespace BusMapProject.BUS.BLL
     public class BusBLL<T> where T : BusDTO
     {
         private static readonly string _path = HttpRuntime.AppDomainAppPath + "App_Data/" + typeof(T).Name + ".xml";
+        private static readonly object _lock = new object();
 
         public List<T> SelectAll()
         {
@@ -16,6 +17,7 @@ namespace BusMapProject.BUS.BLL
             {
                 return new List<T>();
             }
+            lock (_lock)
             using (FileStream stream = File.OpenRead(_path))
             {
                 return (List<T>)new XmlSerializer(typeof(List<T>)).Deserialize(stream);
@@ -34,17 +36,23 @@ namespace BusMapProject.BUS.BLL
 
         public void Insert(T dto)
         {
-            List<T> list = SelectAll();
-            dto.Id = list.Count + 1;
-            list.Add(dto);
-            Save(list);
+            lock (_lock)
+            {
+                List<T> list = SelectAll();
+                dto.Id = list.Count + 1;
+                list.Add(dto);
+                Save(list);
+            }
         }
 
         public void Update(T dto)
         {
-            List<T> list = SelectAll();
-            list[list.FindIndex(item => item.Id == dto.Id)] = dto;
-            Save(list);
+            lock (_lock)
+            {
+                List<T> list = SelectAll();
+                list[list.FindIndex(item => item.Id == dto.Id)] = dto;
+                Save(list);
+            }
         }
 
         private void Save(List<T> list)
