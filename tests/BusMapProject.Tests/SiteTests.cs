@@ -31,7 +31,7 @@ namespace BusMapProject.Tests
                     Open("");
                     return;
                 }
-                catch (Exception)
+                catch
                 {
                     Thread.Sleep(500);
                 }

@@ -70,10 +70,10 @@ namespace BusMapProject.BUS.GUI.PCWebPackage
         public void JScriptExec()
         {
             string strMenuType = Session["MenuType"] as string;
-            ClientScript.RegisterStartupScript(GetType(), "map", InitilizeMap(strMenuType));
+            ClientScript.RegisterStartupScript(GetType(), "map", InitializeMap(strMenuType));
         }
 
-        public string InitilizeMap(string strMenuType)
+        public string InitializeMap(string strMenuType)
         {
             StringBuilder builder = new StringBuilder();
 
