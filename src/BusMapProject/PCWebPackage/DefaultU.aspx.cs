@@ -79,7 +79,7 @@ namespace BusMapProject.BUS.GUI.PCWebPackage
 
             builder.Append("<script>");
             builder.Append("if (document.getElementById('map')) { var points = [");
-            foreach (cPoint point in _Point)
+            foreach (cPoint point in _points)
             {
                 builder.AppendFormat(CultureInfo.InvariantCulture, "[{0},{1}],", point.X, point.Y);
             }
@@ -98,7 +98,7 @@ namespace BusMapProject.BUS.GUI.PCWebPackage
             return builder.ToString();
         }
 
-        private cPoint[] _Point = {new cPoint(37.44624, -122.11544),
+        private cPoint[] _points = {new cPoint(37.44624, -122.11544),
 								   new cPoint(37.44338, -122.10943),
 								   new cPoint(37.44338, -122.11303),
 								   new cPoint(37.43193, -122.09981),
